@@ -1,0 +1,14 @@
+namespace GoogleMobileAds.Api
+{
+    public interface IDefaultInAppPurchaseProcessor
+    {
+      void ProcessCompletedInAppPurchase(IInAppPurchaseResult result);
+
+      /// <summary>
+      /// Decides whether the given SKU counts as a valid purchase.
+      /// </summary>
+      bool IsValidPurchase(string sku);
+
+      string AndroidPublicKey { get; }
+    }
+}

@@ -1,0 +1,171 @@
+using UnityEngine; using	System;using System.Collections;using System.Collections.Generic;using UnityEngine.SceneManagement;using System.IO;using System.Linq;using UnityEngine.UI;using GoogleMobileAds.Api;using System.Xml;using System.Text;
+/// <summary>
+/// Same layout as the other colour shops. Colour i uses slot i-1 and the key dodge2renk plus i. All
+/// twenty array entries must be assigned, because Update and the buy methods index them directly.
+/// </summary>
+public class renksatinal2 : MonoBehaviour {
+	public GameObject[] renksatinalmabutton = new GameObject[10];
+	public GameObject[] renksatinalindi = new GameObject[10];
+	void Start () {
+	
+	}
+	/// <summary>
+	/// Sets all ten dodge2 ownership flags to 0. Coins are not refunded, and objects already
+	/// switched stay in the bought state, because Update only moves them toward it.
+	/// </summary>
+	public void renkbuttonsıfır(){
+		PlayerPrefs.SetInt ("dodge2renk1", 0);
+		PlayerPrefs.SetInt ("dodge2renk2", 0);
+		PlayerPrefs.SetInt ("dodge2renk3", 0);
+		PlayerPrefs.SetInt ("dodge2renk4", 0);
+		PlayerPrefs.SetInt ("dodge2renk5", 0);
+		PlayerPrefs.SetInt ("dodge2renk6", 0);
+		PlayerPrefs.SetInt ("dodge2renk7", 0);
+		PlayerPrefs.SetInt ("dodge2renk8", 0);
+		PlayerPrefs.SetInt ("dodge2renk9", 0);
+		PlayerPrefs.SetInt ("dodge2renk10", 0);
+	}
+	/// <summary>
+	/// Polled every frame so that a stored purchase, including one from an earlier session, shows
+	/// as bought. Only the value 1 counts; 0 or a missing key leaves the UI as it is.
+	/// </summary>
+	void Update () {
+		if (PlayerPrefs.GetInt ("dodge2renk1") == 1) {
+			renksatinalmabutton [0].SetActive (false);
+			renksatinalindi [0].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk2") == 1) {
+			renksatinalmabutton [1].SetActive (false);
+			renksatinalindi [1].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk3") == 1) {
+			renksatinalmabutton [2].SetActive (false);
+			renksatinalindi [2].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk4") == 1) {
+			renksatinalmabutton [3].SetActive (false);
+			renksatinalindi [3].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk5") == 1) {
+			renksatinalmabutton [4].SetActive (false);
+			renksatinalindi [4].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk6") == 1) {
+			renksatinalmabutton [5].SetActive (false);
+			renksatinalindi [5].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk7") == 1) {
+			renksatinalmabutton [6].SetActive (false);
+			renksatinalindi [6].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk8") == 1) {
+			renksatinalmabutton [7].SetActive (false);
+			renksatinalindi [7].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk9") == 1) {
+			renksatinalmabutton [8].SetActive (false);
+			renksatinalindi [8].SetActive (true);
+		}
+		if (PlayerPrefs.GetInt ("dodge2renk10") == 1) {
+			renksatinalmabutton [9].SetActive (false);
+			renksatinalindi [9].SetActive (true);
+		}
+	}
+    /// <summary>
+    /// Spends 100 para when the balance is at least 100. For example, 250 becomes 150, while 99
+    /// changes nothing. Owning the colour already is not checked here, so the hidden button is what
+    /// stops a second charge.
+    /// </summary>
+    public void renk1()
+    {
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [0].SetActive (false);
+			renksatinalindi [0].SetActive (true);
+			// para is the same key the other shops and the ad reward use, so every car draws on
+			// one shared balance.
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk1", 1);
+		} 
+    }
+	public void renk2()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [1].SetActive (false);
+			renksatinalindi [1].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk2", 1);
+		} 
+	}
+	public void renk3()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [2].SetActive (false);
+			renksatinalindi [2].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk3", 1);
+		} 
+	}
+	public void renk4()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [3].SetActive (false);
+			renksatinalindi [3].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk4", 1);
+		} 
+	}
+	public void renk5()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [4].SetActive (false);
+			renksatinalindi [4].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk5", 1);
+		} 
+	}
+	public void renk6()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [5].SetActive (false);
+			renksatinalindi [5].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk6", 1);
+		} 
+	}
+	public void renk7()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [6].SetActive (false);
+			renksatinalindi [6].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk7", 1);
+		} 
+	}
+	public void renk8()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [7].SetActive (false);
+			renksatinalindi [7].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk8", 1);
+		} 
+	}
+	public void renk9()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [8].SetActive (false);
+			renksatinalindi [8].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk9", 1);
+		} 
+	}
+	public void renk10()
+	{
+		if (PlayerPrefs.GetInt ("para") >= 100) {
+			renksatinalmabutton [9].SetActive (false);
+			renksatinalindi [9].SetActive (true);
+			PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") - 100);
+			PlayerPrefs.SetInt ("dodge2renk10", 1);
+		} 
+	}
+}
