@@ -207,8 +207,6 @@ public class isimlogosecme : MonoBehaviour {
         {
             res.sprite = logo20;
         }
-        // Saved value 5 shows a different name here than namebutton5 sets, so the label changes
-        // after a reload.
         if (PlayerPrefs.GetInt("name") == 1)
         {
             names.text = "JOHNDOE297";
@@ -375,7 +373,7 @@ public class isimlogosecme : MonoBehaviour {
 
     public void namebutton5()
     {
-        names.text = "CptWise";
+        names.text = "Literary-LT-111";
         PlayerPrefs.SetInt("name", 5);
     }
 

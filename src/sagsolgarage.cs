@@ -339,7 +339,7 @@ public class sagsolgarage : MonoBehaviour {
 
         if (basmasay == 5)
         {
-            Application.LoadLevel("loadingcar5loadingcar5");
+            Application.LoadLevel("loadingcar5");
             basmasay = 1;
         }
     }
