@@ -44,6 +44,12 @@ public static class Session
     /// <summary>How many lines of the output end with the given text.</summary>
     public static int Count(string output, string ending)
     {
-        return output.Split('\n').Count(line => line.EndsWith(ending));
+        return Count(output, "", ending);
+    }
+
+    /// <summary>How many lines of the output start and end with the given texts.</summary>
+    public static int Count(string output, string start, string ending)
+    {
+        return output.Split('\n').Count(line => line.StartsWith(start) && line.EndsWith(ending));
     }
 }

@@ -10,12 +10,6 @@ public class StickerTests
         return output.Split('\n').Where(line => line.StartsWith(key + "=")).Select(line => int.Parse(line.Substring(key.Length + 1))).ToArray();
     }
 
-    /// <summary>How many entries of the array field are shown on.</summary>
-    private static int On(string output, string field)
-    {
-        return output.Split('\n').Count(line => line.StartsWith(field + "[") && line.EndsWith(" on"));
-    }
-
     [Fact]
     public void StarStickersTriedBoughtAndChosen()
     {
@@ -70,7 +64,7 @@ public class StickerTests
             "click stickkersecme sıfıraltın",
             "click stickkersecme yildizstickeralmasifirlama");
         Assert.Contains("satin alinmadı", output);
-        Assert.Equal(1, On(output, "stickkeryildiz"));
+        Assert.Equal(1, Session.Count(output, "stickkeryildiz[", " on"));
         Assert.Contains("stickkeryildiz[0] = stickkeryildiz[0] on\n", output);
         Assert.Contains("para=1000\n", output);
         Assert.Contains("yildiz1=1\n", output);
@@ -105,13 +99,13 @@ public class StickerTests
             lines.AddRange(new[] { "frames 1", "show " + shop });
             string[] shows = Session.Run(lines.ToArray()).Split("parapara = ");
 
-            Assert.Equal(1, On(shows[1], "stickkeraltin"));
+            Assert.Equal(1, Session.Count(shows[1], "stickkeraltin[", " on"));
             Assert.Contains("stickkeraltin[3] = stickkeraltin[3] on", shows[1]);
-            Assert.Equal(0, On(shows[2], "stickkeraltin"));
+            Assert.Equal(0, Session.Count(shows[2], "stickkeraltin[", " on"));
             Assert.Equal(left, Printed(shows[2], "para"));
-            Assert.Equal(1, On(shows[3], "stickkeraltin"));
+            Assert.Equal(1, Session.Count(shows[3], "stickkeraltin[", " on"));
             Assert.Contains("stickkeraltin[6] = stickkeraltin[6] on", shows[3]);
-            Assert.Equal(0, On(shows[4], "stickkeraltin"));
+            Assert.Equal(0, Session.Count(shows[4], "stickkeraltin[", " on"));
             Assert.Equal(12, Session.Pref("stickkerhangi"));
             for (int n = 1; n <= 15; n++)
             {
@@ -141,7 +135,7 @@ public class StickerTests
         Assert.Equal(0, Session.Pref("stickeraltin14"));
         Assert.Equal(750, Session.Pref("para"));
         Assert.Contains("satin alinmadı", output);
-        Assert.Equal(8, output.Split('\n').Count(line => line.StartsWith("stickkeraltinpaneller[") && line.EndsWith(" off")));
+        Assert.Equal(8, Session.Count(output, "stickkeraltinpaneller[", " off"));
     }
 
     [Fact]
