@@ -6,7 +6,7 @@ public class PlayerTests
     [Fact]
     public void ReadmeSessionWatchesAnAdAndBuysAColour()
     {
-        string readme = File.ReadAllText(Path.Combine("..", "..", "..", "..", "README.md"));
+        string readme = File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "..", "..", "..", "..", "README.md"));
         string session = readme.Split("dotnet run --project player <<'EOF'\n")[1].Split("\nEOF")[0];
         string output = Session.Run(session.Split('\n'));
         Assert.Contains("Ads: rewarded video ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX loaded\nAds: rewarded video shown\npara=10\nyildiz=1\n", output);
