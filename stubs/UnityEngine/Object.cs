@@ -157,11 +157,10 @@ namespace UnityEngine
 
     public enum Space
     {
-        World,
-        Self
+        World
     }
 
-    // Rotation is kept as euler angles in degrees; Rotate adds to them about either space.
+    // Rotation is kept as euler angles in degrees; Rotate adds to them.
     public class Transform : Component
     {
         public Vector3 eulerAngles;

@@ -1,18 +1,15 @@
-// Stand-in for the Unity engine: vectors and colours.
+// Stand-in for the Unity engine: vectors and colours. Vector2, Vector2Int, Vector4 and Color32 are
+// only named as types by the scripts.
 using System.Globalization;
 
 namespace UnityEngine
 {
     public struct Vector2
     {
-        public float x;
-        public float y;
     }
 
     public struct Vector2Int
     {
-        public int x;
-        public int y;
     }
 
     public struct Vector3
@@ -48,10 +45,6 @@ namespace UnityEngine
 
     public struct Vector4
     {
-        public float x;
-        public float y;
-        public float z;
-        public float w;
     }
 
     public struct Color
@@ -110,9 +103,5 @@ namespace UnityEngine
 
     public struct Color32
     {
-        public byte r;
-        public byte g;
-        public byte b;
-        public byte a;
     }
 }
