@@ -118,7 +118,6 @@ public sealed class Runner
         }
         foreach (Component component in gameObject.GetComponents(typeof(Component)))
         {
-            added.Remove(component);
             added.Add(component);
             foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
                 Fill(component, field);

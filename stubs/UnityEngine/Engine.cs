@@ -54,7 +54,9 @@ namespace UnityEngine
             Input.keysUp = new HashSet<KeyCode>(keysUp);
             keysUp.Clear();
 
-            foreach (MonoBehaviour behaviour in Behaviours())
+            // Scripts added during this frame are not in the list: they start next frame.
+            List<MonoBehaviour> behaviours = Behaviours();
+            foreach (MonoBehaviour behaviour in behaviours)
             {
                 if (!behaviour.started && Alive(behaviour))
                 {
@@ -62,16 +64,15 @@ namespace UnityEngine
                     Send(behaviour, "Start");
                 }
             }
-            foreach (MonoBehaviour behaviour in Behaviours())
+            foreach (MonoBehaviour behaviour in behaviours)
             {
                 if (behaviour.started && Alive(behaviour))
                     Send(behaviour, "Update");
             }
+            // Routines of destroyed owners are already gone: FinishDestroy and Reset drop them.
             foreach (Routine routine in routines.ToArray())
             {
-                if (routine.owner == null)
-                    routines.Remove(routine);
-                else if (routine.startFrame != frameCount)
+                if (routine.startFrame != frameCount)
                 {
                     routine.waitLeft -= Time.deltaTime;
                     if (routine.waitLeft <= 0)
