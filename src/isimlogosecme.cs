@@ -423,7 +423,7 @@ public class isimlogosecme : MonoBehaviour {
             anim.SetBool("carcolor1", false);
             altincolorsayi = 1;
             yildizsatisLogoana.sprite = yildizsatisLogo2;
-            sticckeraltinsayisi = 1;
+            altinstickkersayi = 1;
             stickkeraltin.SetActive(false);
             //sticker close
             stickkeryildiz.SetActive(false);
@@ -493,7 +493,7 @@ public class isimlogosecme : MonoBehaviour {
             yildizsatisLogoana.sprite = yildizsatisLogo1;
             stickkeryildiz.SetActive(false);
             sticckeryildizsayisi = 1;
-            sticckeraltinsayisi = 1;
+            altinstickkersayi = 1;
             stickkeraltin.SetActive(false);
         }
         else
@@ -742,7 +742,7 @@ public class isimlogosecme : MonoBehaviour {
             }
             altincolorsayi = 2;
             anim.SetBool("carcolor1", true);
-            sticckeraltinsayisi = 1;
+            altinstickkersayi = 1;
             stickkeraltin.SetActive(false);
         }
         else
@@ -788,6 +788,6 @@ public class isimlogosecme : MonoBehaviour {
         {
             altinstrickkerpanel1[a].SetActive(false);
         }
-        sticckeraltinsayisi = 1;
+        altinstickkersayi = 1;
     }
 }

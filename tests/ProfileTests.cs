@@ -51,7 +51,7 @@ public class ProfileTests
         foreach (string panel in panels)
             lines.Add("set isimlogosecme " + panel + " off");
         foreach (string button in new[] { "isimlogoayarackapa", "yildizsatisbutton", "stickkeryildizac", "yildizcolorbutton", "altinsatisbutton", "altincolorbuttons", "stickeraltinac",
-            "stickersecmesagsolokiptal", "altinsecmesagsolokiptal", "altincolorbuttons", "stickeraltinac", "altinsatisbutton", "isimlogoayarackapa" })
+            "stickersecmesagsolokiptal", "altincolorbuttons", "altinsecmesagsolokiptal", "stickeraltinac", "altinsatisbutton", "isimlogoayarackapa" })
             lines.AddRange(new[] { "click isimlogosecme " + button, "show isimlogosecme" });
         string[] shows = Session.Run(lines.ToArray()).Split("res = ");
 
@@ -69,13 +69,22 @@ public class ProfileTests
         Assert.Contains("altincolorpanel3 = altincolorpanel3 on\n", shows[6]);
         Assert.Contains("stickkeraltin3 = stickkeraltin3 on\n", shows[7]);
         Assert.Equal(4, Session.Count(shows[8], "yildizstrickkerpanel1[", " off"));
-        Assert.Equal(4, Session.Count(shows[9], "altinstrickkerpanel1[", " off"));
-        Assert.Contains("altincolorpanel3 = altincolorpanel3 off\n", shows[10]);
-        Assert.Contains("stickkeraltin3 = stickkeraltin3 off\n", shows[10]);
+        Assert.Contains("altincolorpanel3 = altincolorpanel3 off\n", shows[9]);
+        Assert.Contains("stickkeraltin3 = stickkeraltin3 off\n", shows[9]);
+        Assert.Equal(4, Session.Count(shows[10], "altinstrickkerpanel1[", " off"));
         Assert.Contains("stickkeraltin3 = stickkeraltin3 on\n", shows[11]);
         Assert.Contains("stickkeraltin3 = stickkeraltin3 off\n", shows[12]);
         Assert.Contains("colorbuttonaltin = colorbuttonaltin off\n", shows[12]);
         Assert.Contains("oyunbuttonlari[0] = oyunbuttonlari[0] on\n", shows[12]);
         Assert.Contains("isimlogoayar = isimlogoayar off\ncarpi = carpi\nayars = ayars\nayarbuttons = ayars\n", shows[13]);
+    }
+
+    [Fact]
+    public void GoldStickersOpenAgainAfterTheGoldColourPanel()
+    {
+        string output = Session.Run("add sagsolgarage", "frames 1", "add isimlogosecme", "set isimlogosecme altinstickkersayi 1", "set isimlogosecme stickkeraltin off", "frames 1",
+            "click isimlogosecme stickeraltinac", "click isimlogosecme altincolorbuttons", "click isimlogosecme stickeraltinac", "show isimlogosecme");
+        Assert.Contains("stickkeraltin = stickkeraltin on\n", output);
+        Assert.Contains("altinstickkersayi = 2\n", output);
     }
 }
