@@ -425,6 +425,10 @@ public class isimlogosecme : MonoBehaviour {
             yildizsatisLogoana.sprite = yildizsatisLogo2;
             altinstickkersayi = 1;
             stickkeraltin.SetActive(false);
+            stickkeraltin2.SetActive(false);
+            stickkeraltin3.SetActive(false);
+            stickkeraltin4.SetActive(false);
+            stickkeraltin5.SetActive(false);
             //sticker close
             stickkeryildiz.SetActive(false);
             stickkeryildiz1.SetActive(false);
@@ -445,6 +449,7 @@ public class isimlogosecme : MonoBehaviour {
             colorpanel5.SetActive(false);
             yildizsatisackapasayi = 1;
             colorsayi = 1;
+            sticckeryildizsayisi = 1;
             anim.SetBool("carcolor1", false);
             //cikacak fakat renkler gelen butonlar
             for (int f = 0; f < oyunbuttonlari.Length; f++)
@@ -492,6 +497,10 @@ public class isimlogosecme : MonoBehaviour {
             altinsatisLogoana.sprite = altinsatisLogo2;
             yildizsatisLogoana.sprite = yildizsatisLogo1;
             stickkeryildiz.SetActive(false);
+            stickkeryildiz1.SetActive(false);
+            stickkeryildiz2.SetActive(false);
+            stickkeryildiz3.SetActive(false);
+            stickkeryildiz4.SetActive(false);
             sticckeryildizsayisi = 1;
             altinstickkersayi = 1;
             stickkeraltin.SetActive(false);
@@ -744,6 +753,10 @@ public class isimlogosecme : MonoBehaviour {
             anim.SetBool("carcolor1", true);
             altinstickkersayi = 1;
             stickkeraltin.SetActive(false);
+            stickkeraltin2.SetActive(false);
+            stickkeraltin3.SetActive(false);
+            stickkeraltin4.SetActive(false);
+            stickkeraltin5.SetActive(false);
         }
         else
         {

@@ -57,7 +57,7 @@ public class lvlsistemi : MonoBehaviour {
         }
         // Levels 1 to 4 cost 100 first, then the price rises to 200. Blocks run in order, so
         // several level-ups can happen in one frame.
-        if (PlayerPrefs.GetInt("level") >= 1 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
+        if (PlayerPrefs.GetInt("level") >= 1 && PlayerPrefs.GetInt("level") < 5 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
         {
             PlayerPrefs.SetInt("levelxp", PlayerPrefs.GetInt("levelxp") - PlayerPrefs.GetInt("xpcarpani"));
             xpcarpi = 200;
@@ -69,7 +69,7 @@ public class lvlsistemi : MonoBehaviour {
         }
         // From level 5 each step sets the price to 400, then 800 from 10, 1600 from 20, 3200 from
         // 50, 6400 from 100.
-        if (PlayerPrefs.GetInt("level") >= 5 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
+        if (PlayerPrefs.GetInt("level") >= 5 && PlayerPrefs.GetInt("level") < 10 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
         {
             PlayerPrefs.SetInt("levelxp", PlayerPrefs.GetInt("levelxp") - PlayerPrefs.GetInt("xpcarpani"));
             xpcarpi = 400;
@@ -79,7 +79,7 @@ public class lvlsistemi : MonoBehaviour {
             Debug.Log(xpcarpi.ToString());
             Debug.Log(level.ToString());
         }
-        if(PlayerPrefs.GetInt("level") >= 10 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
+        if(PlayerPrefs.GetInt("level") >= 10 && PlayerPrefs.GetInt("level") < 20 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
         {
             PlayerPrefs.SetInt("levelxp", PlayerPrefs.GetInt("levelxp") - PlayerPrefs.GetInt("xpcarpani"));
             xpcarpi = 800;
@@ -89,7 +89,7 @@ public class lvlsistemi : MonoBehaviour {
             Debug.Log(xpcarpi.ToString());
             Debug.Log(level.ToString());
         }
-        if (PlayerPrefs.GetInt("level") >= 20 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
+        if (PlayerPrefs.GetInt("level") >= 20 && PlayerPrefs.GetInt("level") < 50 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
         {
             PlayerPrefs.SetInt("levelxp", PlayerPrefs.GetInt("levelxp") - PlayerPrefs.GetInt("xpcarpani"));
             xpcarpi = 1600;
@@ -99,7 +99,7 @@ public class lvlsistemi : MonoBehaviour {
             Debug.Log(xpcarpi.ToString());
             Debug.Log(level.ToString());
         }
-        if (PlayerPrefs.GetInt("level") >= 50 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
+        if (PlayerPrefs.GetInt("level") >= 50 && PlayerPrefs.GetInt("level") < 100 && PlayerPrefs.GetInt("levelxp") >= PlayerPrefs.GetInt("xpcarpani"))
         {
             PlayerPrefs.SetInt("levelxp", PlayerPrefs.GetInt("levelxp") - PlayerPrefs.GetInt("xpcarpani"));
             xpcarpi = 3200;

@@ -6,6 +6,8 @@ public class reklamdersi : MonoBehaviour {
 
 	public void Reklamac() {
 		RewardBasedVideoAd rewardBasedVideo = RewardBasedVideoAd.Instance;
+		rewardBasedVideo.OnAdRewarded -= HandleRewardBasedVideoRewarded;
+		rewardBasedVideo.OnAdRewarded += HandleRewardBasedVideoRewarded;
 		AdRequest request = new AdRequest.Builder().Build();
 		rewardBasedVideo.LoadAd(request, "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX");
 		StartCoroutine (ReklamiGoster ());
@@ -21,10 +23,17 @@ public class reklamdersi : MonoBehaviour {
 		}
 		menu.SetActive (false);
 		RewardBasedVideoAd.Instance.Show ();
-		// Each call adds 1 to yildiz and 10 to para. Missing keys read as 0, so the first reward
+	}
+
+	void HandleRewardBasedVideoRewarded(object sender, Reward args) {
+		// Each reward adds 1 to yildiz and 10 to para. Missing keys read as 0, so the first reward
 		// stores 1 and 10.
 		PlayerPrefs.SetInt ("yildiz", PlayerPrefs.GetInt ("yildiz") + 1);
 		PlayerPrefs.SetInt ("para", PlayerPrefs.GetInt ("para") + 10);
+	}
+
+	void OnDestroy() {
+		RewardBasedVideoAd.Instance.OnAdRewarded -= HandleRewardBasedVideoRewarded;
 	}
 
 	public void menuac(){

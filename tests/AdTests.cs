@@ -46,10 +46,12 @@ public class AdTests
             "show reklamdersi",
             "click reklamdersi menukapa",
             "show reklamdersi",
-            "click reklamdersi digersahne");
+            "click reklamdersi digersahne",
+            "click reklamdersi Reklamac");
         Assert.Contains("loaded\nAds: rewarded video shown\nmenu = menu off\nmenu = menu on\nmenu = menu off\n", output);
-        Assert.Equal(1, Session.Pref("yildiz"));
-        Assert.Equal(10, Session.Pref("para"));
+        // One reward for each ad watched, however often the button was pressed.
+        Assert.Equal(2, Session.Pref("yildiz"));
+        Assert.Equal(20, Session.Pref("para"));
         Assert.Equal("LoadLevel garage", Session.Scenes());
     }
 

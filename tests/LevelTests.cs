@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 public class LevelTests
@@ -30,6 +31,11 @@ public class LevelTests
         Assert.Contains("level=2\nlevelxp=800\nxpcarpani=200", Session.Run(lines));
         lines[11] = "frames 4";
         Assert.Contains("level=6\nlevelxp=0\nxpcarpani=400", Session.Run(lines));
+        // 400 more XP at level 6: the step to level 7 keeps the price at 400.
+        List<string> more = new List<string>(lines);
+        more.InsertRange(1, new[] { "click lvlsistemi xpartı", "click lvlsistemi xpartı", "click lvlsistemi xpartı", "click lvlsistemi xpartı" });
+        more[15] = "frames 5";
+        Assert.Contains("level=7\nlevelxp=0\nxpcarpani=400", Session.Run(more.ToArray()));
     }
 
     [Fact]

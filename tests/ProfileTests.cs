@@ -80,11 +80,15 @@ public class ProfileTests
     }
 
     [Fact]
-    public void GoldStickersOpenAgainAfterTheGoldColourPanel()
+    public void GoldStickersCloseUnderTheOtherPanelsAndOpenAgain()
     {
-        string output = Session.Run("add sagsolgarage", "frames 1", "add isimlogosecme", "set isimlogosecme altinstickkersayi 1", "set isimlogosecme stickkeraltin off", "frames 1",
-            "click isimlogosecme stickeraltinac", "click isimlogosecme altincolorbuttons", "click isimlogosecme stickeraltinac", "show isimlogosecme");
-        Assert.Contains("stickkeraltin = stickkeraltin on\n", output);
-        Assert.Contains("altinstickkersayi = 2\n", output);
+        string[] shows = Session.Run("add sagsolgarage", "set sagsolgarage basmasay 1", "frames 1", "click sagsolgarage sag", "click sagsolgarage sag1",
+            "add isimlogosecme", "set isimlogosecme altinstickkersayi 1", "set isimlogosecme stickkeraltin3 off", "frames 1",
+            "click isimlogosecme stickeraltinac", "click isimlogosecme altincolorbuttons", "show isimlogosecme",
+            "click isimlogosecme stickeraltinac", "show isimlogosecme", "click isimlogosecme yildizsatisbutton", "show isimlogosecme").Split("res = ");
+        Assert.Contains("stickkeraltin3 = stickkeraltin3 off\n", shows[1]);
+        Assert.Contains("stickkeraltin3 = stickkeraltin3 on\n", shows[2]);
+        Assert.Contains("altinstickkersayi = 2\n", shows[2]);
+        Assert.Contains("stickkeraltin3 = stickkeraltin3 off\n", shows[3]);
     }
 }
