@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 public class LevelTests
@@ -18,24 +18,21 @@ public class LevelTests
         Assert.Equal(200, Session.Pref("xpcarpani"));
     }
 
+    /// <summary>A level system given 100 XP per click, run for some frames, then the saved values.</summary>
+    private static string Ladder(int clicks, int frames)
+    {
+        return Session.Run(new[] { "add lvlsistemi" }.Concat(Enumerable.Repeat("click lvlsistemi xpartı", clicks))
+            .Concat(new[] { "frames " + frames, "prefs" }).ToArray());
+    }
+
     [Fact]
     public void PriceLadderClimbsAcrossFrames()
     {
-        string[] lines = new string[13];
-        lines[0] = "add lvlsistemi";
-        for (int i = 1; i <= 10; i++)
-            lines[i] = "click lvlsistemi xpartı";
-        lines[11] = "frames 1";
-        lines[12] = "prefs";
         // 1000 XP: level 1 costs 100, then 200 a level; the step from level 5 sets the price to 400.
-        Assert.Contains("level=2\nlevelxp=800\nxpcarpani=200", Session.Run(lines));
-        lines[11] = "frames 4";
-        Assert.Contains("level=6\nlevelxp=0\nxpcarpani=400", Session.Run(lines));
+        Assert.Contains("level=2\nlevelxp=800\nxpcarpani=200", Ladder(10, 1));
+        Assert.Contains("level=6\nlevelxp=0\nxpcarpani=400", Ladder(10, 4));
         // 400 more XP at level 6: the step to level 7 keeps the price at 400.
-        List<string> more = new List<string>(lines);
-        more.InsertRange(1, new[] { "click lvlsistemi xpartı", "click lvlsistemi xpartı", "click lvlsistemi xpartı", "click lvlsistemi xpartı" });
-        more[15] = "frames 5";
-        Assert.Contains("level=7\nlevelxp=0\nxpcarpani=400", Session.Run(more.ToArray()));
+        Assert.Contains("level=7\nlevelxp=0\nxpcarpani=400", Ladder(14, 5));
     }
 
     [Fact]
