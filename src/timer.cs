@@ -12,7 +12,7 @@ public class timer : MonoBehaviour {
 
     // Use this for initialization
     void Start() {
-        StartCoroutine("Example");
+        StartCoroutine("Countdown");
 
     }
 
@@ -24,7 +24,7 @@ public class timer : MonoBehaviour {
 
     }
 
-    IEnumerator Example()
+    IEnumerator Countdown()
     {
         // Waits the starting value of szamna in scaled time, while Update counts the same value
         // down for display.

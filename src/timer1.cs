@@ -12,7 +12,7 @@ public class timer1 : MonoBehaviour {
 
     // Use this for initialization
     void Start() {
-        StartCoroutine("Example");
+        StartCoroutine("Countdown");
 
     }
 
@@ -24,7 +24,7 @@ public class timer1 : MonoBehaviour {
 
     }
 
-    IEnumerator Example()
+    IEnumerator Countdown()
     {
         // Duration is read once here; changing szamna later changes only the display.
         yield return new WaitForSeconds(szamna);

@@ -7,14 +7,14 @@ using UnityEngine; using	System;using System.Collections;using System.Collection
     public float szamna;
     void Start()
     {
-        StartCoroutine("Example");
+        StartCoroutine("Countdown");
     }
     void Update()
     {
         szamna -= Time.deltaTime;
         text1.text = (szamna).ToString() + " sec";
     }
-    IEnumerator Example()
+    IEnumerator Countdown()
     {
         // szamna is read once here at Start; later decrements in Update change only the label.
         yield return new WaitForSeconds(szamna);
