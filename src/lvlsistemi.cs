@@ -123,7 +123,7 @@ public class lvlsistemi : MonoBehaviour {
         // Labels read the saved values after any level-ups this frame, so they show the final
         // state.
         lvl.text = "LEVEL " + PlayerPrefs.GetInt("level").ToString();
-        lvlxp.text = PlayerPrefs.GetInt("levelxp") +"XP".ToString();
+        lvlxp.text = PlayerPrefs.GetInt("levelxp") + "XP";
 
 
     }

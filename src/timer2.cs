@@ -12,7 +12,7 @@ using UnityEngine; using	System;using System.Collections;using System.Collection
     void Update()
     {
         szamna -= Time.deltaTime;
-        text1.text = (szamna).ToString() + " sec";
+        text1.text = szamna.ToString() + " sec";
     }
     IEnumerator Countdown()
     {
