@@ -80,12 +80,10 @@ namespace Velnotia.Admob
 		/// </summary>
 		public BannerView RequestBanner(AdPosition position, AdSize bannerSize = null)
 		{
-			string _adId = AndroidBannerId;
-
 			if (bannerSize == null)
 				bannerSize = AdSize.Banner;
 
-			BannerView bannerView = new BannerView(_adId, bannerSize, position);
+			BannerView bannerView = new BannerView(AndroidBannerId, bannerSize, position);
 			AdRequest requestBanner = new AdRequest.Builder().Build();
 			bannerView.LoadAd(requestBanner);
 
@@ -94,8 +92,6 @@ namespace Velnotia.Admob
 		
 		public void RequestInterstitial()
 		{
-			string _adId = AndroidInterstitialId;
-
 			//clean up memory
 			if (_interstitial != null)
 			{
@@ -104,7 +100,7 @@ namespace Velnotia.Admob
 				_interstitial.Destroy();
 			}
 
-			_interstitial = new InterstitialAd(_adId);
+			_interstitial = new InterstitialAd(AndroidInterstitialId);
 			_interstitial.OnAdLoaded += HandleOnAdLoaded;
 			_interstitial.OnAdFailedToLoad += HandleOnAdFailedToLoad;
 			_interstitial.OnAdOpening += HandleOnAdOpening;
@@ -122,8 +118,6 @@ namespace Velnotia.Admob
 		    {
 			    return;
 		    }
-
-		    string _adId = AndroidRewardedVideoId;
 
 			// RewardBasedVideoAd.Instance is shared. The flag attaches the handlers once;
 			// otherwise each request would add another copy and every UnityEvent would fire
@@ -144,7 +138,7 @@ namespace Velnotia.Admob
 			}
 
 			AdRequest requestRewardBasedVideo = new AdRequest.Builder().Build();
-			_rewardBasedVideo.LoadAd(requestRewardBasedVideo, _adId);
+			_rewardBasedVideo.LoadAd(requestRewardBasedVideo, AndroidRewardedVideoId);
 		}
 	
 		#region Interstitial callback handlers
